@@ -308,7 +308,17 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
+            EventHandler val = new EventHandler(Button3_Click);
+            if (_Button3 != null)
+            {
+                _Button3.Click -= val;
+            }
+
             _Button3 = value;
+            if (_Button3 != null)
+            {
+                _Button3.Click += val;
+            }
         }
     }
 
@@ -326,7 +336,17 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
+            EventHandler val = new EventHandler(Button4_Click);
+            if (_Button4 != null)
+            {
+                _Button4.Click -= val;
+            }
+
             _Button4 = value;
+            if (_Button4 != null)
+            {
+                _Button4.Click += val;
+            }
         }
     }
 
@@ -344,7 +364,17 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
+            EventHandler val = new EventHandler(Button5_Click);
+            if (_Button5 != null)
+            {
+                _Button5.Click -= val;
+            }
+
             _Button5 = value;
+            if (_Button5 != null)
+            {
+                _Button5.Click += val;
+            }
         }
     }
 

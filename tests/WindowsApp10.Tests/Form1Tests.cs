@@ -72,5 +72,52 @@ namespace WindowsApp10.Tests
                 Assert.Equal(new[] { "Budi" }, Names(form.ListBox2));
             }
         }
+
+        [Fact]
+        public void MoveAllAppendsEveryNameInOrderAndEmptiesTheFirstList()
+        {
+            using (Form1 form = ShownWith("Ana", "Budi", "Cici"))
+            {
+                form.ListBox1.SelectedIndex = 1;
+                form.Button2.PerformClick();
+                form.Button3.PerformClick();
+                Assert.Empty(form.ListBox1.Items);
+                Assert.Equal(new[] { "Budi", "Ana", "Cici" }, Names(form.ListBox2));
+            }
+        }
+
+        [Fact]
+        public void UpMovesTheSelectedNameUpUnlessNoneOrTheFirstIsSelected()
+        {
+            using (Form1 form = ShownWith("Ana", "Budi", "Cici"))
+            {
+                form.Button4.PerformClick();
+                form.ListBox1.SelectedIndex = 0;
+                form.Button4.PerformClick();
+                Assert.Equal(new[] { "Ana", "Budi", "Cici" }, Names(form.ListBox1));
+
+                form.ListBox1.SelectedIndex = 2;
+                form.Button4.PerformClick();
+                Assert.Equal(new[] { "Ana", "Cici", "Budi" }, Names(form.ListBox1));
+                Assert.Equal(1, form.ListBox1.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void DownMovesTheSelectedNameDownUnlessNoneOrTheLastIsSelected()
+        {
+            using (Form1 form = ShownWith("Ana", "Budi", "Cici"))
+            {
+                form.Button5.PerformClick();
+                form.ListBox1.SelectedIndex = 2;
+                form.Button5.PerformClick();
+                Assert.Equal(new[] { "Ana", "Budi", "Cici" }, Names(form.ListBox1));
+
+                form.ListBox1.SelectedIndex = 0;
+                form.Button5.PerformClick();
+                Assert.Equal(new[] { "Budi", "Ana", "Cici" }, Names(form.ListBox1));
+                Assert.Equal(1, form.ListBox1.SelectedIndex);
+            }
+        }
     }
 }
