@@ -216,16 +216,16 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler val = new EventHandler(Button1_Click);
+            EventHandler handler = new EventHandler(Button1_Click);
             if (_Button1 != null)
             {
-                _Button1.Click -= val;
+                _Button1.Click -= handler;
             }
 
             _Button1 = value;
             if (_Button1 != null)
             {
-                _Button1.Click += val;
+                _Button1.Click += handler;
             }
         }
     }
@@ -280,16 +280,16 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler val = new EventHandler(Button2_Click);
+            EventHandler handler = new EventHandler(Button2_Click);
             if (_Button2 != null)
             {
-                _Button2.Click -= val;
+                _Button2.Click -= handler;
             }
 
             _Button2 = value;
             if (_Button2 != null)
             {
-                _Button2.Click += val;
+                _Button2.Click += handler;
             }
         }
     }
@@ -308,16 +308,16 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler val = new EventHandler(Button3_Click);
+            EventHandler handler = new EventHandler(Button3_Click);
             if (_Button3 != null)
             {
-                _Button3.Click -= val;
+                _Button3.Click -= handler;
             }
 
             _Button3 = value;
             if (_Button3 != null)
             {
-                _Button3.Click += val;
+                _Button3.Click += handler;
             }
         }
     }
@@ -336,16 +336,16 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler val = new EventHandler(Button4_Click);
+            EventHandler handler = new EventHandler(Button4_Click);
             if (_Button4 != null)
             {
-                _Button4.Click -= val;
+                _Button4.Click -= handler;
             }
 
             _Button4 = value;
             if (_Button4 != null)
             {
-                _Button4.Click += val;
+                _Button4.Click += handler;
             }
         }
     }
@@ -364,16 +364,16 @@ namespace WindowsApp10
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler val = new EventHandler(Button5_Click);
+            EventHandler handler = new EventHandler(Button5_Click);
             if (_Button5 != null)
             {
-                _Button5.Click -= val;
+                _Button5.Click -= handler;
             }
 
             _Button5 = value;
             if (_Button5 != null)
             {
-                _Button5.Click += val;
+                _Button5.Click += handler;
             }
         }
     }
