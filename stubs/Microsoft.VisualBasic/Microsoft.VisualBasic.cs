@@ -41,26 +41,6 @@ namespace Microsoft.VisualBasic.CompilerServices
     {
     }
 
-    public static class ProjectData
-    {
-        [ThreadStatic]
-        private static Exception projectError;
-
-        public static void SetProjectError(Exception ex)
-        {
-            projectError = ex;
-        }
-    }
-
-    public static class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object expression)
-        {
-            if (expression != null && expression.GetType().IsValueType)
-                throw new ArgumentException("SyncLock cannot be used on a value type: " + expression.GetType().FullName);
-        }
-    }
-
     public static class Utils
     {
         private static readonly Dictionary<string, string> messages = new Dictionary<string, string>

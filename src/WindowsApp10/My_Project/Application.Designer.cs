@@ -107,12 +107,6 @@ namespace WindowsApp10.My
             [global::System.Diagnostics.DebuggerHidden]
             private static T Create__Instance__<T>(T instance) where T : global::System.Windows.Forms.Form, new()
             {
-                bool SetProjectError(Exception exception)
-                {
-                    ProjectData.SetProjectError(exception);
-                    return true;
-                }
-
                 if (instance is null || instance.IsDisposed)
                 {
                     if (m_FormBeingCreated != null)
@@ -131,7 +125,7 @@ namespace WindowsApp10.My
                     {
                         return new T();
                     }
-                    catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
                     {
                         throw new InvalidOperationException(Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
@@ -297,23 +291,12 @@ namespace WindowsApp10.My
             {
                 if (!addedHandler)
                 {
-                    var obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        System.Threading.Monitor.Enter(obj, ref lockTaken);
                         if (!addedHandler)
                         {
                             global::WindowsApp10.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
